@@ -1,0 +1,3 @@
+public class GlobalVariables {
+	public const string sTotalUnlockedLevels = "sTotalUnlockedLevels";
+}
